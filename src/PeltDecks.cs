@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Guid;
 
 namespace ObdaLix;
 
@@ -23,21 +22,4 @@ public sealed class PeltDeck
     public string Title { get; }
     public string IconFile { get; }
     public IReadOnlyList<string> CardNames { get; }
-}
-
-public static class PatchTargets
-{
-    /// <summary>
-    /// Lists each non-abstract method with this name declared on baseType or any subclass.
-    /// DeclaredOnly lists each override once, under the type that declares it. Null types are
-    /// skipped.
-    /// </summary>
-    public static IEnumerable<MethodInfo> Declarations(IEnumerable<System.Type> types,
-        System.Type baseType, string methodName)
-    {
-        return types.Where(t => t != null && baseType.IsAssignableFrom(t))
-            .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic |
-                                          BindingFlags.Instance | BindingFlags.DeclaredOnly))
-            .Where(m => m.Name == methodName && !m.IsAbstract);
-    }
 }

@@ -63,7 +63,7 @@ namespace ObdaLix
             DoubleBlood.ability = AbilityManager
                 .New(PluginGuid, "Double Blood", "[creature] is counted as 2 Blood rather than 1 Blood when sacrificed.",
                     typeof(DoubleBlood), TextureHelper.GetImageAsTexture("ability_doubleblood.png", typeof(Plugin).Assembly))
-                .AddMetaCategories().ability;
+                .AddMetaCategories(AbilityMetaCategory.Part1Rulebook).ability;
 
             var harmony = new Harmony(PluginGuid);
             // Patching comes last, so no postfix can run before the decks, challenges and ability
