@@ -135,10 +135,14 @@ namespace DiskCardGame
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IEnumerator DrawFromSidePile()
-            => Singleton<CardSpawner>.Instance.SpawnCardToHand(SideDeck.Draw(), null, drawFromPilesSpawnOffset, 0f);
+        {
+            yield return Singleton<CardSpawner>.Instance.SpawnCardToHand(SideDeck.Draw(), null, drawFromPilesSpawnOffset, 0f);
+        }
 
         public IEnumerator DrawCardFromDeck(CardInfo card = null)
-            => Singleton<CardSpawner>.Instance.SpawnCardToHand(Deck.Draw(card), null, drawFromPilesSpawnOffset, 0f);
+        {
+            yield return Singleton<CardSpawner>.Instance.SpawnCardToHand(Deck.Draw(card), null, drawFromPilesSpawnOffset, 0f);
+        }
     }
 
     public class Part1CardDrawPiles : CardDrawPiles3D
