@@ -63,7 +63,10 @@ namespace DiskCardGame
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static CardInfo RollRandomDeathCardOfCost(int randomSeed, int cost)
-            => CardLoader.GetRandomChoosableCardWithCost(randomSeed, cost);
+        {
+            var pool = CardLoader.AllData.Where(c => c.BloodCost == cost).ToList();
+            return pool.Count == 0 ? null : (CardInfo)pool[new System.Random(randomSeed).Next(pool.Count)].Clone();
+        }
     }
 
     public class Part1RareChoiceGenerator
