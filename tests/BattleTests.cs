@@ -18,9 +18,11 @@ namespace ObdaLix.Tests
             Assert.Equal(-4, life.Balance);
             turns.IsPlayerTurn = true;
             turns.CombatPhaseManager.DamageDealtThisPhase = 9;
+            ChallengeActivationUI.Shown.Clear();
             Game.Play(turns.CombatPhaseManager.VisualizeDamageMovingToScales());
             Assert.Equal(4, life.Balance);
-            Assert.Contains(Challenges.Id(ChallengeKey.NoFirstTurnKill), ChallengeActivationUI.Shown);
+            Assert.Equal(8, turns.CombatPhaseManager.DamageDealtThisPhase);
+            Assert.Equal(new[] { Challenges.Id(ChallengeKey.NoFirstTurnKill) }, ChallengeActivationUI.Shown);
 
             turns.TurnNumber = 2;
             Game.Play(life.ShowDamageSequence(3, 3, false));

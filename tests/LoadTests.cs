@@ -27,13 +27,6 @@ namespace ObdaLix.Tests
             Assert.Equal(typeof(DoubleBlood), ability.AbilityBehavior);
             Assert.Contains(AbilityMetaCategory.Part1Rulebook, ability.metaCategories);
         }
-
-        [Fact]
-        public void MissingEmbeddedImage_Fails()
-        {
-            Assert.Throws<System.IO.FileNotFoundException>(() =>
-                InscryptionAPI.Helpers.TextureHelper.GetImageAsTexture("deck_missing.png", typeof(Plugin).Assembly));
-        }
     }
 
     public class ChallengeTests

@@ -179,12 +179,12 @@ namespace DiskCardGame
     {
         public int DamageDealtThisPhase { get; set; }
 
-        /// <summary>Moves the damage dealt this phase onto the scales, against the defending side.</summary>
+        /// <summary>Moves the damage dealt this phase onto the scales, against the defending side, at its last step.</summary>
         public virtual IEnumerator VisualizeDamageMovingToScales()
         {
+            yield return null;
             LifeManager life = Singleton<LifeManager>.Instance;
             life.Balance += Singleton<TurnManager>.Instance.IsPlayerTurn ? DamageDealtThisPhase : -DamageDealtThisPhase;
-            yield return null;
         }
     }
 
