@@ -1,25 +1,43 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
-using DiskCardGame;
-using HarmonyLib;
 
-namespace ObdaLix;
-
-/// <summary>
-/// CardNames keeps the params array itself. If a caller passes an array it later changes, the
-/// changes show here.
-/// </summary>
-public sealed class PeltDeck
+namespace ObdaLix
 {
-    public PeltDeck(string title, string iconFile, params string[] cardNames)
+    /// <summary>
+    /// Starter decks of three pelt card names each, plus the pixel art for each pelt card.
+    /// </summary>
+    public static class PeltDecks
     {
-        Title = title;
-        IconFile = iconFile;
-        CardNames = cardNames;
-    }
+        /// <summary>
+        /// These values are card names: PixelPortraits is keyed by them and PeltPixelPortraits
+        /// matches them against card.name.
+        /// </summary>
+        public const string RabbitPelt = "PeltHare";
+        public const string WolfPelt = "PeltWolf";
+        public const string GoldenPelt = "PeltGolden";
 
-    public string Title { get; }
-    public string IconFile { get; }
-    public IReadOnlyList<string> CardNames { get; }
+        /// <summary>
+        /// Decks are registered in this order by Plugin.Awake; the icon files are loaded from the
+        /// plugin assembly.
+        /// </summary>
+        public static readonly IReadOnlyList<PeltDeck> All = new[]
+        {
+            new PeltDeck("Rabbit Pelts", "deck_rabbit.png", RabbitPelt, RabbitPelt, RabbitPelt),
+            new PeltDeck("Rabbit and Wolf Pelts", "deck_rabbit_wolf.png", RabbitPelt, RabbitPelt, WolfPelt),
+            new PeltDeck("Rabbit and Golden Pelts", "deck_rabbit_golden.png", RabbitPelt, RabbitPelt, GoldenPelt),
+            new PeltDeck("Wolf and Rabbit Pelts", "deck_wolf_rabbit.png", RabbitPelt, WolfPelt, WolfPelt),
+            new PeltDeck("Pelt Assortment", "deck_assortment.png", RabbitPelt, WolfPelt, GoldenPelt),
+            new PeltDeck("Wolf and Golden Pelts", "deck_wolf_golden.png", WolfPelt, WolfPelt, GoldenPelt),
+            new PeltDeck("Golden and Wolf Pelts", "deck_golden_wolf.png", WolfPelt, GoldenPelt, GoldenPelt),
+            new PeltDeck("Golden Pelts", "deck_golden.png", GoldenPelt, GoldenPelt, GoldenPelt)
+        };
+
+        /// <summary>Pelt card name → pixel art embedded in the mod (see <see cref="PeltPixelPortraits"/>).</summary>
+        public static readonly IReadOnlyDictionary<string, string> PixelPortraits =
+            new Dictionary<string, string>
+            {
+                [RabbitPelt] = "pixel_rabbit.png",
+                [WolfPelt] = "pixel_wolf.png",
+                [GoldenPelt] = "pixel_golden.png"
+            };
+    }
 }
