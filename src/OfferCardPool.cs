@@ -278,15 +278,15 @@ internal static class OfferPatches
             return;
         }
 
-        int filled = numCards - __result.Count;
-        for (int i = 0; i < filled; i++)
+        int missing = numCards - __result.Count;
+        for (int i = 0; i < missing; i++)
         {
             __result.Add(GameCards.MakeFiller());
         }
 
-        if (filled > 0)
+        if (missing > 0)
         {
-            Plugin.Log.LogInfo($"Card filter: offer padded with {filled} filler.");
+            Plugin.Log.LogInfo($"Card filter: offer padded with {missing} filler.");
         }
 
         GameCards.ShowFilterActivation();

@@ -79,9 +79,9 @@ namespace ObdaLix
             // text, and each inner pair maps a language code to its translation, giving one
             // Translate call per language.
             foreach (var entry in Translations.All)
-                foreach (var tr in entry.Value)
+                foreach (var translation in entry.Value)
                     LocalizationManager.Translate(PluginGuid, $"{PluginGuid}.{entry.Key}",
-                        entry.Key, tr.Value, LocalizationManager.CodeToLanguage(tr.Key));
+                        entry.Key, translation.Value, LocalizationManager.CodeToLanguage(translation.Key));
         }
 
         internal static bool UnfairHandActive => Challenges.IsActive(ChallengeKey.UnfairHand);

@@ -27,8 +27,8 @@ namespace ObdaLix
                 // For each such card, the difference between its values with and without Double
                 // Blood is added, and whether it also has DoubleSacrifice decides which pair of
                 // values applies; if those values are 2 and 1, the total rises by 1.
-                bool invert = slot.Card.HasAbility(Ability.DoubleSacrifice);
-                __result += HandRules.SacrificeValue(invert, true) - HandRules.SacrificeValue(invert, false);
+                bool hasDoubleSacrifice = slot.Card.HasAbility(Ability.DoubleSacrifice);
+                __result += HandRules.SacrificeValue(hasDoubleSacrifice, true) - HandRules.SacrificeValue(hasDoubleSacrifice, false);
             }
         }
     }
