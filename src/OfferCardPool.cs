@@ -192,7 +192,7 @@ internal static class OfferPatches
         CardInfo pick = OfferRules.PickOrFiller(
             CardLoader.GetUnlockedCards(CardMetaCategory.ChoiceNode, CardTemple.Nature).FindAll(criteria),
             c => GameCards.Matches(c, filter), () => null, seed);
-        result = pick == null ? (CardInfo)GameCards.MakeFiller() : GameCards.Clone(pick);
+        result = pick == null ? GameCards.MakeFiller() : GameCards.Clone(pick);
     }
 
     [HarmonyPostfix]

@@ -56,9 +56,9 @@ namespace ObdaLix
 
             Challenges.ShowActivation(ChallengeKey.TwoSquirrels);
 
-            // Starts at 1, so a value of 3 from OpeningSquirrels gives two extra draws (i = 1 and
-            // 2), fewer if the side deck empties first.
-            for (int i = 1; i < HandRules.OpeningSquirrels(true) && piles.SideDeck.CardsInDeck > 0; i++)
+            // Starts after the squirrel of an ordinary hand, so only the extra ones are drawn, fewer
+            // if the side deck empties first.
+            for (int i = HandRules.OpeningSquirrels(false); i < HandRules.OpeningSquirrels(true) && piles.SideDeck.CardsInDeck > 0; i++)
             {
                 Plugin.Log.LogInfo("Two Squirrels: extra opening squirrel.");
                 piles.SidePile.Draw();
@@ -94,8 +94,8 @@ namespace ObdaLix
             ChallengeActivationUI.TryShowActivation(AscensionChallenge.Exe);
             ChallengeActivationUI.TryShowActivation(Plugin.UnfairHandChallenge);
 
-            // Runs at most once, and not at all when the side deck is empty.
-            for (int i = 0; i < 1 && piles.SideDeck.CardsInDeck > 0; i++)
+            // The squirrel of an ordinary hand, none when the side deck is empty.
+            for (int i = 0; i < HandRules.OpeningSquirrels(false) && piles.SideDeck.CardsInDeck > 0; i++)
             {
                 piles.SidePile.Draw();
                 yield return piles.DrawFromSidePile();
